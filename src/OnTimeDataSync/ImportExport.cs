@@ -8,11 +8,6 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport {
     using System.ComponentModel;
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ImportExportSoap", Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RemoteArtifact))]
     public partial class ImportExport : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void TestSet_CreateFolderAsync(RemoteTestSet remoteTestSet, System.Nullable<int> parentTestSetFolderId) {
             this.TestSet_CreateFolderAsync(remoteTestSet, parentTestSetFolderId, null);

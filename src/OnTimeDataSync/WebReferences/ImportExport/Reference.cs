@@ -16,6 +16,208 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(RemoteArtifact))]
     public partial class ImportExport : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private System.Threading.SendOrPostCallback Connection_Authenticate2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Connection_AuthenticateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Connection_ConnectToProjectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Connection_DisconnectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CustomProperty_RetrieveProjectPropertiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_AddArtifactMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_AddUserMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RemoveArtifactMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RetrieveArtifactMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RetrieveCustomPropertyMappingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RetrieveCustomPropertyValueMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RetrieveFieldValueMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RetrieveProjectMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RetrieveUserMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Document_AddFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Document_AddUrlOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_AddPriorityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_AddResolutionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_AddSeverityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_AddStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_AddTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveForOwnerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveNewOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrievePrioritiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveResolutionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveSeveritiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveStatusesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveTypesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveWorkflowFieldsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveWorkflowTransitionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ProjectRole_RetrieveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_AddCustomListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_AddCustomListValueOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_DeleteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_RetrieveCustomPropertiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_RetrieveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_RetrieveUserMembershipOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_SaveCustomPropertiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_AddTestMappingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_RemoveTestMappingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_Retrieve2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_RetrieveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_AddTestCoverageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_Create1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_Create2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_RemoveTestCoverageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_RetrieveForOwnerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_RetrieveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback System_GetProductNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback System_GetProductVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback System_GetServerDateTimeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback System_GetSettingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback System_GetWebServerUrlOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Task_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Task_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Task_RetrieveForOwnerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Task_RetrieveNewOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Task_RetrieveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Task_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_AddParameterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_CreateFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_CreateParameterTokenOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_RetrieveByReleaseIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_RetrieveByTestSetIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_RetrieveForOwnerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_RetrieveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_CreateFromTestCasesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_CreateFromTestSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_RecordAutomated1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_RecordAutomated2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_RetrieveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_SaveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_AddTestMappingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_CreateFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_RemoveTestMappingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_RetrieveForOwnerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_RetrieveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestStep_CreateLinkOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestStep_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestStep_RetrieveByTestCaseIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_RetrieveByUserNameOperationCompleted;
+        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/User_RetrieveById", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public RemoteUser User_RetrieveById(int userId) {
@@ -561,6 +763,1048 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport {
             return ((RemoteIncidentPriority)(results[0]));
         }
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RemoteIncident))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteArtifact {
+        
+        private string text01Field;
+        
+        private string text02Field;
+        
+        private string text03Field;
+        
+        private string text04Field;
+        
+        private string text05Field;
+        
+        private string text06Field;
+        
+        private string text07Field;
+        
+        private string text08Field;
+        
+        private string text09Field;
+        
+        private string text10Field;
+        
+        private System.Nullable<int> list01Field;
+        
+        private System.Nullable<int> list02Field;
+        
+        private System.Nullable<int> list03Field;
+        
+        private System.Nullable<int> list04Field;
+        
+        private System.Nullable<int> list05Field;
+        
+        private System.Nullable<int> list06Field;
+        
+        private System.Nullable<int> list07Field;
+        
+        private System.Nullable<int> list08Field;
+        
+        private System.Nullable<int> list09Field;
+        
+        private System.Nullable<int> list10Field;
+        
+        /// <remarks/>
+        public string Text01 {
+            get {
+                return this.text01Field;
+            }
+            set {
+                this.text01Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Text02 {
+            get {
+                return this.text02Field;
+            }
+            set {
+                this.text02Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Text03 {
+            get {
+                return this.text03Field;
+            }
+            set {
+                this.text03Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Text04 {
+            get {
+                return this.text04Field;
+            }
+            set {
+                this.text04Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Text05 {
+            get {
+                return this.text05Field;
+            }
+            set {
+                this.text05Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Text06 {
+            get {
+                return this.text06Field;
+            }
+            set {
+                this.text06Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Text07 {
+            get {
+                return this.text07Field;
+            }
+            set {
+                this.text07Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Text08 {
+            get {
+                return this.text08Field;
+            }
+            set {
+                this.text08Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Text09 {
+            get {
+                return this.text09Field;
+            }
+            set {
+                this.text09Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Text10 {
+            get {
+                return this.text10Field;
+            }
+            set {
+                this.text10Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> List01 {
+            get {
+                return this.list01Field;
+            }
+            set {
+                this.list01Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> List02 {
+            get {
+                return this.list02Field;
+            }
+            set {
+                this.list02Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> List03 {
+            get {
+                return this.list03Field;
+            }
+            set {
+                this.list03Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> List04 {
+            get {
+                return this.list04Field;
+            }
+            set {
+                this.list04Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> List05 {
+            get {
+                return this.list05Field;
+            }
+            set {
+                this.list05Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> List06 {
+            get {
+                return this.list06Field;
+            }
+            set {
+                this.list06Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> List07 {
+            get {
+                return this.list07Field;
+            }
+            set {
+                this.list07Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> List08 {
+            get {
+                return this.list08Field;
+            }
+            set {
+                this.list08Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> List09 {
+            get {
+                return this.list09Field;
+            }
+            set {
+                this.list09Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> List10 {
+            get {
+                return this.list10Field;
+            }
+            set {
+                this.list10Field = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteIncident : RemoteArtifact {
+        
+        private System.Nullable<int> incidentIdField;
+        
+        private System.Nullable<int> priorityIdField;
+        
+        private System.Nullable<int> severityIdField;
+        
+        private int incidentStatusIdField;
+        
+        private int openerIdField;
+        
+        private System.Nullable<int> ownerIdField;
+        
+        private System.Nullable<int> detectedReleaseIdField;
+        
+        private System.Nullable<int> resolvedReleaseIdField;
+        
+        private string nameField;
+        
+        private string descriptionField;
+        
+        private System.DateTime creationDateField;
+        
+        private System.Nullable<System.DateTime> startDateField;
+        
+        private System.Nullable<System.DateTime> closedDateField;
+        
+        private int completionPercentField;
+        
+        private string openerNameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> IncidentId {
+            get {
+                return this.incidentIdField;
+            }
+            set {
+                this.incidentIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> PriorityId {
+            get {
+                return this.priorityIdField;
+            }
+            set {
+                this.priorityIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> SeverityId {
+            get {
+                return this.severityIdField;
+            }
+            set {
+                this.severityIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int IncidentStatusId {
+            get {
+                return this.incidentStatusIdField;
+            }
+            set {
+                this.incidentStatusIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int OpenerId {
+            get {
+                return this.openerIdField;
+            }
+            set {
+                this.openerIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> OwnerId {
+            get {
+                return this.ownerIdField;
+            }
+            set {
+                this.ownerIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> DetectedReleaseId {
+            get {
+                return this.detectedReleaseIdField;
+            }
+            set {
+                this.detectedReleaseIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> ResolvedReleaseId {
+            get {
+                return this.resolvedReleaseIdField;
+            }
+            set {
+                this.resolvedReleaseIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime CreationDate {
+            get {
+                return this.creationDateField;
+            }
+            set {
+                this.creationDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> StartDate {
+            get {
+                return this.startDateField;
+            }
+            set {
+                this.startDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> ClosedDate {
+            get {
+                return this.closedDateField;
+            }
+            set {
+                this.closedDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int CompletionPercent {
+            get {
+                return this.completionPercentField;
+            }
+            set {
+                this.completionPercentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string OpenerName {
+            get {
+                return this.openerNameField;
+            }
+            set {
+                this.openerNameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteRelease {
+        
+        private System.Nullable<int> releaseIdField;
+        
+        private int creatorIdField;
+        
+        private string nameField;
+        
+        private string descriptionField;
+        
+        private string versionNumberField;
+        
+        private System.DateTime creationDateField;
+        
+        private bool iterationField;
+        
+        private System.DateTime startDateField;
+        
+        private System.DateTime endDateField;
+        
+        private bool activeField;
+        
+        private int resourceCountField;
+        
+        private int daysNonWorkingField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> ReleaseId {
+            get {
+                return this.releaseIdField;
+            }
+            set {
+                this.releaseIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int CreatorId {
+            get {
+                return this.creatorIdField;
+            }
+            set {
+                this.creatorIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string VersionNumber {
+            get {
+                return this.versionNumberField;
+            }
+            set {
+                this.versionNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime CreationDate {
+            get {
+                return this.creationDateField;
+            }
+            set {
+                this.creationDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool Iteration {
+            get {
+                return this.iterationField;
+            }
+            set {
+                this.iterationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime StartDate {
+            get {
+                return this.startDateField;
+            }
+            set {
+                this.startDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime EndDate {
+            get {
+                return this.endDateField;
+            }
+            set {
+                this.endDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool Active {
+            get {
+                return this.activeField;
+            }
+            set {
+                this.activeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int ResourceCount {
+            get {
+                return this.resourceCountField;
+            }
+            set {
+                this.resourceCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int DaysNonWorking {
+            get {
+                return this.daysNonWorkingField;
+            }
+            set {
+                this.daysNonWorkingField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteDataMapping {
+        
+        private int projectIdField;
+        
+        private int internalIdField;
+        
+        private string externalKeyField;
+        
+        private bool primaryField;
+        
+        /// <remarks/>
+        public int ProjectId {
+            get {
+                return this.projectIdField;
+            }
+            set {
+                this.projectIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int InternalId {
+            get {
+                return this.internalIdField;
+            }
+            set {
+                this.internalIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ExternalKey {
+            get {
+                return this.externalKeyField;
+            }
+            set {
+                this.externalKeyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool Primary {
+            get {
+                return this.primaryField;
+            }
+            set {
+                this.primaryField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteCustomProperty {
+        
+        private int customPropertyIdField;
+        
+        private string customPropertyNameField;
+        
+        private string aliasField;
+        
+        private System.Nullable<int> customPropertyTypeIdField;
+        
+        /// <remarks/>
+        public int CustomPropertyId {
+            get {
+                return this.customPropertyIdField;
+            }
+            set {
+                this.customPropertyIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string CustomPropertyName {
+            get {
+                return this.customPropertyNameField;
+            }
+            set {
+                this.customPropertyNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Alias {
+            get {
+                return this.aliasField;
+            }
+            set {
+                this.aliasField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> CustomPropertyTypeId {
+            get {
+                return this.customPropertyTypeIdField;
+            }
+            set {
+                this.customPropertyTypeIdField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteIncidentResolution {
+        
+        private int incidentIdField;
+        
+        private int creatorIdField;
+        
+        private string resolutionField;
+        
+        private System.DateTime creationDateField;
+        
+        /// <remarks/>
+        public int IncidentId {
+            get {
+                return this.incidentIdField;
+            }
+            set {
+                this.incidentIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int CreatorId {
+            get {
+                return this.creatorIdField;
+            }
+            set {
+                this.creatorIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Resolution {
+            get {
+                return this.resolutionField;
+            }
+            set {
+                this.resolutionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime CreationDate {
+            get {
+                return this.creationDateField;
+            }
+            set {
+                this.creationDateField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteCustomList {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteCustomListValue {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteDocument {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteFilter {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteIncidentPriority {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteIncidentSeverity {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteIncidentStatus {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteIncidentType {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteProject {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteProjectCustomProperty {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteProjectRole {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteProjectUser {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteReleaseTestCaseMapping {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteRequirement {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteRequirementTestCaseMapping {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteSetting {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteSort {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteTask {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteTestCase {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteTestCaseParameter {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteTestRun {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteTestSet {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteTestSetTestCaseMapping {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteTestStep {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteTestStepParameter {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteUser {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteVersion {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteWorkflowIncidentFields {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    public partial class RemoteWorkflowIncidentTransition {
+    }
 }
-
-#pragma warning restore 1591

@@ -142,6 +142,72 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport {
         public event Connection_DisconnectCompletedEventHandler Connection_DisconnectCompleted;
         
         public event Connection_ConnectToProjectCompletedEventHandler Connection_ConnectToProjectCompleted;
+        
+        public event System_GetSettingsCompletedEventHandler System_GetSettingsCompleted;
+        
+        public event Project_CreateCompletedEventHandler Project_CreateCompleted;
+        
+        public event Project_DeleteCompletedEventHandler Project_DeleteCompleted;
+        
+        public event Project_RetrieveCompletedEventHandler Project_RetrieveCompleted;
+        
+        public event ProjectRole_RetrieveCompletedEventHandler ProjectRole_RetrieveCompleted;
+        
+        public event Project_RetrieveByIdCompletedEventHandler Project_RetrieveByIdCompleted;
+        
+        public event Project_AddCustomListCompletedEventHandler Project_AddCustomListCompleted;
+        
+        public event Project_AddCustomListValueCompletedEventHandler Project_AddCustomListValueCompleted;
+        
+        public event TestSet_CreateFolderCompletedEventHandler TestSet_CreateFolderCompleted;
+        
+        public event TestSet_CreateCompletedEventHandler TestSet_CreateCompleted;
+        
+        public event TestSet_RetrieveCompletedEventHandler TestSet_RetrieveCompleted;
+        
+        public event TestSet_RetrieveForOwnerCompletedEventHandler TestSet_RetrieveForOwnerCompleted;
+        
+        public event TestSet_RetrieveByIdCompletedEventHandler TestSet_RetrieveByIdCompleted;
+        
+        public event TestSet_UpdateCompletedEventHandler TestSet_UpdateCompleted;
+        
+        public event TestSet_AddTestMappingCompletedEventHandler TestSet_AddTestMappingCompleted;
+        
+        public event TestSet_RemoveTestMappingCompletedEventHandler TestSet_RemoveTestMappingCompleted;
+        
+        public event Task_RetrieveNewCompletedEventHandler Task_RetrieveNewCompleted;
+        
+        public event Task_RetrieveCompletedEventHandler Task_RetrieveCompleted;
+        
+        public event Task_RetrieveForOwnerCompletedEventHandler Task_RetrieveForOwnerCompleted;
+        
+        public event Task_RetrieveByIdCompletedEventHandler Task_RetrieveByIdCompleted;
+        
+        public event Task_UpdateCompletedEventHandler Task_UpdateCompleted;
+        
+        public event Task_CreateCompletedEventHandler Task_CreateCompleted;
+        
+        public event DataMapping_RetrieveFieldValueMappingsCompletedEventHandler DataMapping_RetrieveFieldValueMappingsCompleted;
+        
+        public event DataMapping_RetrieveCustomPropertyMappingCompletedEventHandler DataMapping_RetrieveCustomPropertyMappingCompleted;
+        
+        public event DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventHandler DataMapping_RetrieveCustomPropertyValueMappingsCompleted;
+        
+        public event DataMapping_RetrieveProjectMappingsCompletedEventHandler DataMapping_RetrieveProjectMappingsCompleted;
+        
+        public event DataMapping_RetrieveUserMappingsCompletedEventHandler DataMapping_RetrieveUserMappingsCompleted;
+        
+        public event DataMapping_AddUserMappingsCompletedEventHandler DataMapping_AddUserMappingsCompleted;
+        
+        public event DataMapping_RetrieveArtifactMappingsCompletedEventHandler DataMapping_RetrieveArtifactMappingsCompleted;
+        
+        public event DataMapping_AddArtifactMappingsCompletedEventHandler DataMapping_AddArtifactMappingsCompleted;
+        
+        public event DataMapping_RemoveArtifactMappingsCompletedEventHandler DataMapping_RemoveArtifactMappingsCompleted;
+        
+        public event CustomProperty_RetrieveProjectPropertiesCompletedEventHandler CustomProperty_RetrieveProjectPropertiesCompleted;
+        
+        public event System_GetProductVersionCompletedEventHandler System_GetProductVersionCompleted;
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/TestSet_CreateFolder", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public RemoteTestSet TestSet_CreateFolder(RemoteTestSet remoteTestSet, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> parentTestSetFolderId) {
