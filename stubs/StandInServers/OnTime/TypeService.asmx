@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="Branonor.ElsaLix.StandIn.OnTime.TypeService, StandInServers" %>
