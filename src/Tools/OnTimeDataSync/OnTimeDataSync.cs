@@ -791,7 +791,7 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 													remoteRelease.Name = onTimeRelease.Name;
 													if (onTimeRelease.Name.Length > 10)
 													{
-														remoteRelease.VersionNumber = onTimeRelease.Name.Substring(10);
+														remoteRelease.VersionNumber = onTimeRelease.Name.Substring(0, 10);
 													}
 													else
 													{
