@@ -52,6 +52,7 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync.Tests
 				System.Diagnostics.Process host = StandIns.Start("DataSyncHost.exe", "OnTimeDataSync.dll " + standIns.ElsaLixUrl + " administrator PleaseChange 1 " + standIns.OnTimeUrl + " 5f0c2d1e-8a4b-4c39-9d27-61b3e5a0f4c8 0 false 2026-01-01");
 				string output = host.StandardOutput.ReadToEnd();
 				host.WaitForExit();
+				System.Threading.Thread.Sleep(1000);
 				Xunit.Assert.StartsWith("ServiceReturnType Success", output);
 				Xunit.Assert.Contains("Error: The OnTime project identifier for 'ElsaLix' project need to be an integer instead of 'Website'", output);
 				lock (standIns.Lines)

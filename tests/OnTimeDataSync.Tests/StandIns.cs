@@ -18,17 +18,20 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync.Tests
 		public StandIns(string dataFolder = "Data")
 		{
 			this.process = StandIns.Start("StandInServers.exe", System.IO.Path.Combine(dataFolder, "ElsaLix.xml") + " " + System.IO.Path.Combine(dataFolder, "OnTime.xml"));
-			this.process.OutputDataReceived += (sender, e) => { lock (this.Lines) { if (e.Data != null) this.Lines.Add(e.Data); } };
-			this.process.BeginOutputReadLine();
-			for (int wait = 0; wait < 300 && this.OnTimeUrl == null; wait++)
+			this.ElsaLixUrl = this.process.StandardOutput.ReadLine().Substring("ElsaLix: ".Length);
+			this.OnTimeUrl = this.process.StandardOutput.ReadLine().Substring("OnTime: ".Length);
+			System.Threading.Thread reader = new System.Threading.Thread(() =>
 			{
-				System.Threading.Thread.Sleep(100);
-				lock (this.Lines)
+				for (string line = this.process.StandardOutput.ReadLine(); line != null; line = this.process.StandardOutput.ReadLine())
 				{
-					this.ElsaLixUrl = this.Lines.Find(line => line.StartsWith("ElsaLix: http"))?.Substring(9);
-					this.OnTimeUrl = this.Lines.Find(line => line.StartsWith("OnTime: http"))?.Substring(8);
+					lock (this.Lines)
+					{
+						this.Lines.Add(line);
+					}
 				}
-			}
+			});
+			reader.IsBackground = true;
+			reader.Start();
 		}
 
 		/// <summary>
