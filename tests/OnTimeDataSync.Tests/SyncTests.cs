@@ -88,8 +88,7 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync.Tests
 		public void Push_IncidentAlreadyMapped_IsNotPushedAgain()
 		{
 			SpiraImportExport.RemoteDataMapping[] mappings = System.Array.FindAll(this.run.StandIns.ElsaLix().DataMapping_RetrieveArtifactMappings(1, 3), mapping => mapping.InternalId == 14);
-			Xunit.Assert.Equal("5", System.Array.ConvertAll(mappings, mapping => mapping.ExternalKey)[0]);
-			Xunit.Assert.Single(mappings);
+			Xunit.Assert.Equal("5", Xunit.Assert.Single(mappings).ExternalKey);
 		}
 
 		[Xunit.Fact]
