@@ -27,9 +27,9 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync.Tests
 			Xunit.Assert.Equal(new System.DateTime(2026, 2, 20), defect.DateFixed);
 			Xunit.Assert.Equal(40, defect.PercentComplete);
 			Xunit.Assert.Equal(new int[] { 1, 1, 1, 1, 2 }, new int[] { defect.StatusTypeId, defect.PriorityTypeId, defect.SeverityTypeId, defect.ReportedById, defect.AssignedToId });
-			//The resolved release 2 was not in OnTime yet: it is created there and mapped
-			Xunit.Assert.Equal(3, defect.ReleaseId);
-			Xunit.Assert.Contains(this.run.StandIns.ElsaLix().DataMapping_RetrieveArtifactMappings(1, 4), mapping => mapping.InternalId == 2 && mapping.ExternalKey == "3");
+			//The resolved release 2 was not in OnTime yet: it is created there and mapped, once for the incidents after it too
+			Xunit.Assert.Equal(new int[] { 3, 3, 3 }, new int[] { defect.ReleaseId, this.run.StandIns.DefectOf(15).ReleaseId, this.run.StandIns.DefectOf(16).ReleaseId });
+			Xunit.Assert.Equal("3", Xunit.Assert.Single(this.run.StandIns.ElsaLix().DataMapping_RetrieveArtifactMappings(1, 4), mapping => mapping.InternalId == 2).ExternalKey);
 		}
 
 		[Xunit.Fact]
@@ -49,11 +49,13 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync.Tests
 			SpiraImportExport.RemoteIncidentResolution[] resolutions = elsaLix.Incident_RetrieveResolutions(1);
 			Xunit.Assert.Equal(2, resolutions.Length);
 			Xunit.Assert.Equal("New text.", resolutions[1].Resolution.Trim());
-			//OnTime release 2 was not in ElsaLix yet: it is created there, with the first ten characters of its name as version, and mapped
+			//OnTime release 2 was not in ElsaLix yet: it is created there, with the first ten characters of its name as version, and mapped,
+			//once for the defects after it too
 			SpiraImportExport.RemoteRelease release = elsaLix.Release_RetrieveById(incident.ResolvedReleaseId.Value);
 			Xunit.Assert.Equal("Release 2.5 Final", release.Name);
 			Xunit.Assert.Equal("Release 2.", release.VersionNumber);
-			Xunit.Assert.Contains(elsaLix.DataMapping_RetrieveArtifactMappings(1, 4), mapping => mapping.InternalId == release.ReleaseId && mapping.ExternalKey == "2");
+			Xunit.Assert.Equal(release.ReleaseId, elsaLix.Incident_RetrieveById(5).ResolvedReleaseId);
+			Xunit.Assert.Equal(release.ReleaseId, Xunit.Assert.Single(elsaLix.DataMapping_RetrieveArtifactMappings(1, 4), mapping => mapping.ExternalKey == "2").InternalId);
 		}
 
 		[Xunit.Fact]

@@ -364,7 +364,7 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 								if (remoteIncident.ResolvedReleaseId.HasValue)
 								{
 									int resolvedReleaseId = remoteIncident.ResolvedReleaseId.Value;
-									statusMappingEntry = this.FindMappingByInternalId(projectId, resolvedReleaseId, releaseArtifactMappings);
+									statusMappingEntry = this.FindMappingByInternalId(projectId, resolvedReleaseId, releaseArtifactMappings) ?? this.FindMappingByInternalId(projectId, resolvedReleaseId, remoteDataMappings_NewReleases.ToArray());
 									if (statusMappingEntry == null)
 									{
 										this.LogTraceEvent(this.eventLog, "Adding new release in OnTime for " + externalProductName + " release " + resolvedReleaseId + "\n", System.Diagnostics.EventLogEntryType.Information);
@@ -424,7 +424,7 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 								else if (remoteIncident.DetectedReleaseId.HasValue)
 								{
 									int detectedReleaseId = remoteIncident.DetectedReleaseId.Value;
-									statusMappingEntry = this.FindMappingByInternalId(projectId, detectedReleaseId, releaseArtifactMappings);
+									statusMappingEntry = this.FindMappingByInternalId(projectId, detectedReleaseId, releaseArtifactMappings) ?? this.FindMappingByInternalId(projectId, detectedReleaseId, remoteDataMappings_NewReleases.ToArray());
 									if (statusMappingEntry == null)
 									{
 										this.LogTraceEvent(this.eventLog, "Adding new release in OnTime for " + externalProductName + " release " + detectedReleaseId + "\n", System.Diagnostics.EventLogEntryType.Information);
@@ -770,7 +770,7 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 											}
 
 											//We need to retrieve the ElsaLix release id
-											Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping statusMappingEntry_Release = this.FindMappingByExternalKey(projectId, onTimeDefect.ReleaseId.ToString(), releaseArtifactMappings, false);
+											Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping statusMappingEntry_Release = this.FindMappingByExternalKey(projectId, onTimeDefect.ReleaseId.ToString(), releaseArtifactMappings, false) ?? this.FindMappingByExternalKey(projectId, onTimeDefect.ReleaseId.ToString(), remoteDataMappings_NewReleases.ToArray(), false);
 											if (statusMappingEntry_Release == null)
 											{
 												Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeReleaseService.Release onTimeRelease = null;
