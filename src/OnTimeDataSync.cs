@@ -225,7 +225,6 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 						try
 						{
 							int remoteIncidentId = remoteIncident.IncidentId.Value;
-							int remoteIncidentTypeId = remoteIncident.IncidentStatusId;
 
 							//See if we've already mapped this incident or not
 							if (this.FindMappingByInternalId(projectId, remoteIncidentId, defectArtifactMappings) == null)
@@ -252,14 +251,14 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 								onTimeDefect.PercentComplete = (byte)remoteIncident.CompletionPercent;
 
 								//First locate the mapping entry for the status
-								Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping statusMappingEntry = this.FindMappingByInternalId(projectId, remoteIncident.IncidentStatusId, fieldValueMappings_Status);
-								if (statusMappingEntry == null)
+								Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping mappingEntry = this.FindMappingByInternalId(projectId, remoteIncident.IncidentStatusId, fieldValueMappings_Status);
+								if (mappingEntry == null)
 								{
 									this.eventLog.WriteEntry("Unable to locate mapping entry for incident status " + remoteIncident.IncidentStatusId + " in project " + projectId, System.Diagnostics.EventLogEntryType.Error);
 									continue;
 								}
 								int onTimeStatusId = -1;
-								if (!this.StatusTryParse(statusValueSet, statusMappingEntry.ExternalKey, out onTimeStatusId))
+								if (!this.StatusTryParse(statusValueSet, mappingEntry.ExternalKey, out onTimeStatusId))
 								{
 									this.eventLog.WriteEntry("The external key for incident status " + remoteIncident.IncidentStatusId + " in project " + projectId + " does not exist in OnTime. Skipping Incident.", System.Diagnostics.EventLogEntryType.Error);
 									continue;
@@ -273,15 +272,15 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 								//Next the priority, but only if it's set
 								if (remoteIncident.PriorityId.HasValue)
 								{
-									statusMappingEntry = this.FindMappingByInternalId(projectId, remoteIncident.PriorityId.Value, fieldValueMappings_Priority);
-									if (statusMappingEntry == null)
+									mappingEntry = this.FindMappingByInternalId(projectId, remoteIncident.PriorityId.Value, fieldValueMappings_Priority);
+									if (mappingEntry == null)
 									{
 										this.eventLog.WriteEntry("Unable to locate mapping entry for incident priority " + remoteIncident.PriorityId.Value + " in project " + projectId, System.Diagnostics.EventLogEntryType.Warning);
 									}
 									else
 									{
 										int onTimePriorityId = -1;
-										if (this.PriorityTryParse(priorityValueSet, statusMappingEntry.ExternalKey, out onTimePriorityId))
+										if (this.PriorityTryParse(priorityValueSet, mappingEntry.ExternalKey, out onTimePriorityId))
 										{
 											onTimeDefect.PriorityTypeId = onTimePriorityId;
 											LogTraceEvent(this.eventLog, "Set defect priority\n", System.Diagnostics.EventLogEntryType.Information);
@@ -296,15 +295,15 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 								//Next the severity, but only if it's set
 								if (remoteIncident.SeverityId.HasValue)
 								{
-									statusMappingEntry = this.FindMappingByInternalId(projectId, remoteIncident.SeverityId.Value, fieldValueMappings_Severity);
-									if (statusMappingEntry == null)
+									mappingEntry = this.FindMappingByInternalId(projectId, remoteIncident.SeverityId.Value, fieldValueMappings_Severity);
+									if (mappingEntry == null)
 									{
 										this.eventLog.WriteEntry("Unable to locate mapping entry for incident severity " + remoteIncident.SeverityId.Value + " in project " + projectId, System.Diagnostics.EventLogEntryType.Warning);
 									}
 									else
 									{
 										int onTimeSeverityId = -1;
-										if (this.SeverityTryParse(severityValueSet, statusMappingEntry.ExternalKey, out onTimeSeverityId))
+										if (this.SeverityTryParse(severityValueSet, mappingEntry.ExternalKey, out onTimeSeverityId))
 										{
 											onTimeDefect.SeverityTypeId = onTimeSeverityId;
 											LogTraceEvent(this.eventLog, "Set defect severity\n", System.Diagnostics.EventLogEntryType.Information);
@@ -317,15 +316,15 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 								}
 
 								//Now we need to look up the Reporter/Opener user
-								statusMappingEntry = this.FindMappingByInternalId(remoteIncident.OpenerId, remoteDataMappings_User);
-								if (statusMappingEntry == null)
+								mappingEntry = this.FindMappingByInternalId(remoteIncident.OpenerId, remoteDataMappings_User);
+								if (mappingEntry == null)
 								{
 									this.eventLog.WriteEntry("Unable to locate mapping entry for user id " + remoteIncident.OpenerId + " so leaving Reporter unset", System.Diagnostics.EventLogEntryType.Warning);
 								}
 								else
 								{
 									int reporterId = -1;
-									if (this.UserTryParse(allUsers, statusMappingEntry.ExternalKey, out reporterId))
+									if (this.UserTryParse(allUsers, mappingEntry.ExternalKey, out reporterId))
 									{
 										onTimeDefect.ReportedById = reporterId;
 										LogTraceEvent(this.eventLog, "Set defect reporter\n", System.Diagnostics.EventLogEntryType.Information);
@@ -339,15 +338,15 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 								//Next the Assignee (OnwerId), but only if set
 								if (remoteIncident.OwnerId.HasValue)
 								{
-									statusMappingEntry = this.FindMappingByInternalId(remoteIncident.OwnerId.Value, remoteDataMappings_User);
-									if (statusMappingEntry == null)
+									mappingEntry = this.FindMappingByInternalId(remoteIncident.OwnerId.Value, remoteDataMappings_User);
+									if (mappingEntry == null)
 									{
 										this.eventLog.WriteEntry("Unable to locate mapping entry for user id " + remoteIncident.OwnerId.Value + " so leaving Assignee unset.", System.Diagnostics.EventLogEntryType.Warning);
 									}
 									else
 									{
 										int assigneeId = -1;
-										if (this.UserTryParse(allUsers, statusMappingEntry.ExternalKey, out assigneeId))
+										if (this.UserTryParse(allUsers, mappingEntry.ExternalKey, out assigneeId))
 										{
 											onTimeDefect.AssignedToId = assigneeId;
 											LogTraceEvent(this.eventLog, "Set defect assignee\n", System.Diagnostics.EventLogEntryType.Information);
@@ -364,8 +363,8 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 								if (remoteIncident.ResolvedReleaseId.HasValue)
 								{
 									int resolvedReleaseId = remoteIncident.ResolvedReleaseId.Value;
-									statusMappingEntry = this.FindMappingByInternalId(projectId, resolvedReleaseId, releaseArtifactMappings) ?? this.FindMappingByInternalId(projectId, resolvedReleaseId, remoteDataMappings_NewReleases.ToArray());
-									if (statusMappingEntry == null)
+									mappingEntry = this.FindMappingByInternalId(projectId, resolvedReleaseId, releaseArtifactMappings) ?? this.FindMappingByInternalId(projectId, resolvedReleaseId, remoteDataMappings_NewReleases.ToArray());
+									if (mappingEntry == null)
 									{
 										this.LogTraceEvent(this.eventLog, "Adding new release in OnTime for " + externalProductName + " release " + resolvedReleaseId + "\n", System.Diagnostics.EventLogEntryType.Information);
 										try
@@ -407,13 +406,13 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 									{
 										//Although the release internalId is unique, the same release may be a part of multiple projects so need to check those all
 										int onTimeReleaseId = -1;
-										if (int.TryParse(statusMappingEntry.ExternalKey, out onTimeReleaseId))
+										if (int.TryParse(mappingEntry.ExternalKey, out onTimeReleaseId))
 										{
 											onTimeDefect.ReleaseId = onTimeReleaseId;
 										}
 										else
 										{
-											this.eventLog.WriteEntry("The OnTime Data Sync ID for release RL" + resolvedReleaseId + " in " + externalProductName + " needs to be an integer value instead of '" + statusMappingEntry.ExternalKey + "', so not setting Release in OnTime.", System.Diagnostics.EventLogEntryType.Warning);
+											this.eventLog.WriteEntry("The OnTime Data Sync ID for release RL" + resolvedReleaseId + " in " + externalProductName + " needs to be an integer value instead of '" + mappingEntry.ExternalKey + "', so not setting Release in OnTime.", System.Diagnostics.EventLogEntryType.Warning);
 										}
 									}
 									LogTraceEvent(this.eventLog, "Set the defect release in OnTime\n", System.Diagnostics.EventLogEntryType.Information);
@@ -424,8 +423,8 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 								else if (remoteIncident.DetectedReleaseId.HasValue)
 								{
 									int detectedReleaseId = remoteIncident.DetectedReleaseId.Value;
-									statusMappingEntry = this.FindMappingByInternalId(projectId, detectedReleaseId, releaseArtifactMappings) ?? this.FindMappingByInternalId(projectId, detectedReleaseId, remoteDataMappings_NewReleases.ToArray());
-									if (statusMappingEntry == null)
+									mappingEntry = this.FindMappingByInternalId(projectId, detectedReleaseId, releaseArtifactMappings) ?? this.FindMappingByInternalId(projectId, detectedReleaseId, remoteDataMappings_NewReleases.ToArray());
+									if (mappingEntry == null)
 									{
 										this.LogTraceEvent(this.eventLog, "Adding new release in OnTime for " + externalProductName + " release " + detectedReleaseId + "\n", System.Diagnostics.EventLogEntryType.Information);
 										try
@@ -467,13 +466,13 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 									{
 										//Although the release internalId is unique, the same release may be a part of multiple projects so need to check those all
 										int onTimeReleaseId = -1;
-										if (int.TryParse(statusMappingEntry.ExternalKey, out onTimeReleaseId))
+										if (int.TryParse(mappingEntry.ExternalKey, out onTimeReleaseId))
 										{
 											onTimeDefect.ReleaseId = onTimeReleaseId;
 										}
 										else
 										{
-											this.eventLog.WriteEntry("The OnTime Data Sync ID for release RL" + detectedReleaseId + " in " + externalProductName + " needs to be an integer value instead of '" + statusMappingEntry.ExternalKey + "', so not setting Release in OnTime.", System.Diagnostics.EventLogEntryType.Warning);
+											this.eventLog.WriteEntry("The OnTime Data Sync ID for release RL" + detectedReleaseId + " in " + externalProductName + " needs to be an integer value instead of '" + mappingEntry.ExternalKey + "', so not setting Release in OnTime.", System.Diagnostics.EventLogEntryType.Warning);
 										}
 									}
 									LogTraceEvent(this.eventLog, "Set the defect release in OnTime\n", System.Diagnostics.EventLogEntryType.Information);
@@ -502,10 +501,10 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 											{
 												//Get the ElsaLix custom field value from the Spira incident
 												LogTraceEvent(this.eventLog, "Checking text custom property: " + customProperty.Alias + "\n", System.Diagnostics.EventLogEntryType.Information);
-												string customField = this.GetCustomPropertyTextValue(remoteIncident, customProperty.CustomPropertyName);
-												if (!string.IsNullOrEmpty(customField))
+												string customPropertyValue = this.GetCustomPropertyTextValue(remoteIncident, customProperty.CustomPropertyName);
+												if (!string.IsNullOrEmpty(customPropertyValue))
 												{
-													this.LogTraceEvent(this.eventLog, "Got value for text custom property: " + customProperty.Alias + " (" + customField + ")\n", System.Diagnostics.EventLogEntryType.Information);
+													this.LogTraceEvent(this.eventLog, "Got value for text custom property: " + customProperty.Alias + " (" + customPropertyValue + ")\n", System.Diagnostics.EventLogEntryType.Information);
 													//See if we have a valid mapping to a field in OnTime
 													if (customPropertyMappings != null && customPropertyMappings.ContainsKey(customProperty.CustomPropertyId))
 													{
@@ -520,7 +519,7 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 																if (externalKey == ONTIME_EXTERNAL_KEY_REPLICATION_PROCEDURES)
 																{
 																	//We store this in a dedicated field (for backwards compatibility)
-																	onTimeDefect.ReplicationProcedures = customField;
+																	onTimeDefect.ReplicationProcedures = customPropertyValue;
 																}
 																else
 																{
@@ -532,7 +531,7 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 																		{
 																			if (customFieldValue.CustomField.CustomFieldId == onTimeFieldId)
 																			{
-																				customFieldValue.Value = customField;
+																				customFieldValue.Value = customPropertyValue;
 																				break;
 																			}
 																		}
@@ -549,10 +548,10 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 											{
 												//Get the ElsaLix custom field value from the Spira incident
 												this.LogTraceEvent(this.eventLog, "Checking list custom property: " + customProperty.Alias + "\n", System.Diagnostics.EventLogEntryType.Information);
-												int? customField = this.GetCustomPropertyListValue(remoteIncident, customProperty.CustomPropertyName);
-												if (customField != null && customPropertyMappings != null && customPropertyMappings.ContainsKey(customProperty.CustomPropertyId))
+												int? customPropertyValue = this.GetCustomPropertyListValue(remoteIncident, customProperty.CustomPropertyName);
+												if (customPropertyValue != null && customPropertyMappings != null && customPropertyMappings.ContainsKey(customProperty.CustomPropertyId))
 												{
-													this.LogTraceEvent(this.eventLog, "Got value for list custom property: " + customProperty.Alias + " (" + customField + ")\n", System.Diagnostics.EventLogEntryType.Information);
+													this.LogTraceEvent(this.eventLog, "Got value for list custom property: " + customProperty.Alias + " (" + customPropertyValue + ")\n", System.Diagnostics.EventLogEntryType.Information);
 													//See if we have a valid mapping and value mappings to a field in OnTime
 													Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping customPropertyMapping = customPropertyMappings[customProperty.CustomPropertyId];
 													if (customPropertyMapping != null)
@@ -565,7 +564,7 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 															Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping[] valueMappings = customPropertyValueMappings[customProperty.CustomPropertyId];
 															if (valueMappings != null)
 															{
-																Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping valueMapping = this.FindMappingByInternalId(projectId, (int)customField, valueMappings);
+																Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping valueMapping = this.FindMappingByInternalId(projectId, (int)customPropertyValue, valueMappings);
 																if (valueMapping != null)
 																{
 																	string customFieldValue = valueMapping.ExternalKey;
@@ -677,14 +676,14 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 											}
 											else
 											{
-												Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping statusMappingEntry = this.FindMappingByExternalKey(projectId, this.PriorityToString(priorityValueSet, onTimeDefect.PriorityTypeId), fieldValueMappings_Priority, true);
-												if (statusMappingEntry == null)
+												Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping mappingEntry = this.FindMappingByExternalKey(projectId, this.PriorityToString(priorityValueSet, onTimeDefect.PriorityTypeId), fieldValueMappings_Priority, true);
+												if (mappingEntry == null)
 												{
 													this.eventLog.WriteEntry("Unable to locate mapping entry for defect priority " + onTimeDefect.PriorityTypeId + " in project " + projectId, System.Diagnostics.EventLogEntryType.Warning);
 												}
 												else
 												{
-													remoteIncident.PriorityId = statusMappingEntry.InternalId;
+													remoteIncident.PriorityId = mappingEntry.InternalId;
 												}
 											}
 											this.LogTraceEvent(this.eventLog, "Got the priority\n", System.Diagnostics.EventLogEntryType.Information);
@@ -696,49 +695,49 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 											}
 											else
 											{
-												Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping statusMappingEntry = this.FindMappingByExternalKey(projectId, this.SeverityToString(severityValueSet, onTimeDefect.SeverityTypeId), fieldValueMappings_Severity, true);
-												if (statusMappingEntry == null)
+												Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping mappingEntry = this.FindMappingByExternalKey(projectId, this.SeverityToString(severityValueSet, onTimeDefect.SeverityTypeId), fieldValueMappings_Severity, true);
+												if (mappingEntry == null)
 												{
 													this.eventLog.WriteEntry("Unable to locate mapping entry for defect severity " + onTimeDefect.SeverityTypeId + " in project " + projectId, System.Diagnostics.EventLogEntryType.Warning);
 												}
 												else
 												{
-													remoteIncident.SeverityId = statusMappingEntry.InternalId;
+													remoteIncident.SeverityId = mappingEntry.InternalId;
 												}
 											}
 											this.LogTraceEvent(this.eventLog, "Got the severity\n", System.Diagnostics.EventLogEntryType.Information);
 
 											//Update the lists - status
-											Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping statusMappingEntry_Status = this.FindMappingByExternalKey(projectId, this.StatusToString(statusValueSet, onTimeDefect.StatusTypeId), fieldValueMappings_Status, true);
-											if (statusMappingEntry_Status == null)
+											Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping statusMappingEntry = this.FindMappingByExternalKey(projectId, this.StatusToString(statusValueSet, onTimeDefect.StatusTypeId), fieldValueMappings_Status, true);
+											if (statusMappingEntry == null)
 											{
 												this.eventLog.WriteEntry("Unable to locate mapping entry for defect status " + onTimeDefect.StatusTypeId + " in project " + projectId, System.Diagnostics.EventLogEntryType.Error);
 											}
 											else
 											{
-												remoteIncident.IncidentStatusId = statusMappingEntry_Status.InternalId;
+												remoteIncident.IncidentStatusId = statusMappingEntry.InternalId;
 											}
 											this.LogTraceEvent(this.eventLog, "Got the status\n", System.Diagnostics.EventLogEntryType.Information);
 
 											//Now we need to do the comments/resolution - any new content added in OnTime should be added as a new resolution
 											if (!string.IsNullOrEmpty(onTimeDefect.Resolution))
 											{
-												string onTimeDescription = onTimeDefect.Resolution;
+												string onTimeResolution = onTimeDefect.Resolution;
 												Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteIncidentResolution[] spiraResolutions = importExport.Incident_RetrieveResolutions(remoteArtifactId);
 												if (spiraResolutions != null)
 												{
 													//Remove any that already exist
 													foreach (Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteIncidentResolution spiraResolution in spiraResolutions)
 													{
-														onTimeDescription = onTimeDescription.Replace(spiraResolution.Resolution, "");
+														onTimeResolution = onTimeResolution.Replace(spiraResolution.Resolution, "");
 													}
 												}
 												//If there's new content in OnTime, then add this
-												if (onTimeDescription.Trim().Length > 0)
+												if (onTimeResolution.Trim().Length > 0)
 												{
 													Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteIncidentResolution newResolution = new Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteIncidentResolution();
 													newResolution.IncidentId = remoteArtifactId;
-													newResolution.Resolution = onTimeDescription;
+													newResolution.Resolution = onTimeResolution;
 													newResolution.CreationDate = onTimeDefect.LastUpdatedDateTime;
 													//We need an internal user-id
 													if (remoteIncident.OwnerId.HasValue)
@@ -757,21 +756,21 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 											//Now the user; we need to retrieve the user
 											if (onTimeDefect.AssignedToId != 0)
 											{
-												Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping statusMappingEntry = this.FindMappingByExternalKey(this.UserToString(allUsers, onTimeDefect.AssignedToId), remoteDataMappings_User);
-												if (statusMappingEntry == null)
+												Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping mappingEntry = this.FindMappingByExternalKey(this.UserToString(allUsers, onTimeDefect.AssignedToId), remoteDataMappings_User);
+												if (mappingEntry == null)
 												{
 													this.eventLog.WriteEntry("Unable to locate mapping entry for OnTime user " + onTimeDefect.AssignedToId + " so ignoring the assignee change", System.Diagnostics.EventLogEntryType.Error);
 												}
 												else
 												{
-													remoteIncident.OwnerId = statusMappingEntry.InternalId;
+													remoteIncident.OwnerId = mappingEntry.InternalId;
 													this.LogTraceEvent(this.eventLog, "Got the assignee " + remoteIncident.OwnerId.ToString() + "\n", System.Diagnostics.EventLogEntryType.Information);
 												}
 											}
 
 											//We need to retrieve the ElsaLix release id
-											Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping statusMappingEntry_Release = this.FindMappingByExternalKey(projectId, onTimeDefect.ReleaseId.ToString(), releaseArtifactMappings, false) ?? this.FindMappingByExternalKey(projectId, onTimeDefect.ReleaseId.ToString(), remoteDataMappings_NewReleases.ToArray(), false);
-											if (statusMappingEntry_Release == null)
+											Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.RemoteDataMapping releaseMappingEntry = this.FindMappingByExternalKey(projectId, onTimeDefect.ReleaseId.ToString(), releaseArtifactMappings, false) ?? this.FindMappingByExternalKey(projectId, onTimeDefect.ReleaseId.ToString(), remoteDataMappings_NewReleases.ToArray(), false);
+											if (releaseMappingEntry == null)
 											{
 												Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeReleaseService.Release onTimeRelease = null;
 												try
@@ -818,8 +817,8 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 											}
 											else
 											{
-												remoteIncident.ResolvedReleaseId = statusMappingEntry_Release.InternalId;
-												this.LogTraceEvent(this.eventLog, "Setting resolved release id to  " + statusMappingEntry_Release.InternalId + "\n", System.Diagnostics.EventLogEntryType.SuccessAudit);
+												remoteIncident.ResolvedReleaseId = releaseMappingEntry.InternalId;
+												this.LogTraceEvent(this.eventLog, "Setting resolved release id to  " + releaseMappingEntry.InternalId + "\n", System.Diagnostics.EventLogEntryType.SuccessAudit);
 											}
 
 											//Need to collect the custom values (if any)
