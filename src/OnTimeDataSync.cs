@@ -111,19 +111,19 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 				throw new System.ObjectDisposedException("OnTimeDataSync has been disposed already.");
 			}
 
+			//Instantiate the SpiraImportExport connection
+			Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.ImportExport importExport = new Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.ImportExport();
+
+			//Instantiate the OnTime API clients
+			Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeReleaseService.ReleaseHandler onTimeReleaseService = new Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeReleaseService.ReleaseHandler();
+			Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeDefectService.DefectHandler onTimeDefectService = new Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeDefectService.DefectHandler();
+			Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeTypeService.TypeHandler onTimeTypeService = new Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeTypeService.TypeHandler();
+			Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeUserService.UserHandler onTimeUserService = new Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeUserService.UserHandler();
+
 			try
 			{
 				LogTraceEvent(this.eventLog, "Starting OnTimeDataSync data synchronization", System.Diagnostics.EventLogEntryType.Information);
-
-				//Instantiate the SpiraImportExport connection
-				Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.ImportExport importExport = new Branonor.ElsaLix.PlugIns.OnTimeDataSync.SpiraImportExport.ImportExport();
 				importExport.Url = this.webServiceBaseUrl + WEB_SERVICE_URL_SUFFIX;
-
-				//Instantiate the OnTime API clients
-				Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeReleaseService.ReleaseHandler onTimeReleaseService = new Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeReleaseService.ReleaseHandler();
-				Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeDefectService.DefectHandler onTimeDefectService = new Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeDefectService.DefectHandler();
-				Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeTypeService.TypeHandler onTimeTypeService = new Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeTypeService.TypeHandler();
-				Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeUserService.UserHandler onTimeUserService = new Branonor.ElsaLix.PlugIns.OnTimeDataSync.OnTimeUserService.UserHandler();
 				onTimeReleaseService.Url = this.connectionString + "/ReleaseService.asmx";
 				onTimeDefectService.Url = this.connectionString + "/DefectService.asmx";
 				onTimeTypeService.Url = this.connectionString + "/TypeService.asmx";
@@ -885,7 +885,7 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 											}
 
 											//The defect due date is used as the incident start date
-											if (onTimeDefect.DueDate > System.DateTime.ParseExact("1/1/1900", "m/d/yyyy", System.Globalization.CultureInfo.InvariantCulture))
+											if (onTimeDefect.DueDate > System.DateTime.ParseExact("1/1/1900", "M/d/yyyy", System.Globalization.CultureInfo.InvariantCulture))
 											{
 												remoteIncident.StartDate = onTimeDefect.DueDate;
 											}
@@ -894,7 +894,7 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 												remoteIncident.StartDate = null;
 											}
 											//The defect fixed date is used as the incident closed date
-											if (onTimeDefect.DateFixed > System.DateTime.ParseExact("1/1/1900", "m/d/yyyy", System.Globalization.CultureInfo.InvariantCulture))
+											if (onTimeDefect.DateFixed > System.DateTime.ParseExact("1/1/1900", "M/d/yyyy", System.Globalization.CultureInfo.InvariantCulture))
 											{
 												remoteIncident.ClosedDate = onTimeDefect.DateFixed;
 											}
@@ -921,14 +921,7 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 					importExport.DataMapping_AddArtifactMappings(this.dataSyncSystemId, ARTIFACT_TYPE_ID_RELEASE, remoteDataMappings_NewReleases.ToArray());
 				} //Loop through ElsaLix projects
 
-				//Cleanup
 				this.LogTraceEvent(this.eventLog, "Import Completed", System.Diagnostics.EventLogEntryType.Warning);
-				importExport.Dispose();
-				importExport = null;
-				onTimeReleaseService.Dispose();
-				onTimeReleaseService = null;
-				onTimeDefectService.Dispose();
-				onTimeDefectService = null;
 
 				//Everything completed correctly
 				return ServiceReturnType.Success;
@@ -937,6 +930,15 @@ namespace Branonor.ElsaLix.PlugIns.OnTimeDataSync
 			{
 				this.eventLog.WriteEntry("General Error: " + exception.Message + "\n" + exception.StackTrace, System.Diagnostics.EventLogEntryType.Error);
 				return ServiceReturnType.Error;
+			}
+			finally
+			{
+				//Cleanup
+				importExport.Dispose();
+				onTimeReleaseService.Dispose();
+				onTimeDefectService.Dispose();
+				onTimeTypeService.Dispose();
+				onTimeUserService.Dispose();
 			}
 		}
 		/// <summary>
